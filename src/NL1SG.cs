@@ -190,8 +190,7 @@ namespace WindowsFormsApplication1
             this.label6.TabIndex = 14;
             this.label6.Text = "Фильтр";
             this.cbFilter.FormattingEnabled = true;
-            object[] items = new object[] { "60 Гц", "50 Гц" };
-            this.cbFilter.Items.AddRange(items);
+            this.cbFilter.Items.AddRange(new object[] { "60 Гц", "50 Гц" });
             this.cbFilter.Location = new Point(0x7a, 0x97);
             this.cbFilter.Name = "cbFilter";
             this.cbFilter.Size = new Size(0x63, 0x15);
@@ -215,8 +214,7 @@ namespace WindowsFormsApplication1
             this.label4.TabIndex = 10;
             this.label4.Text = "Формат данных";
             this.cbDataFormat.FormattingEnabled = true;
-            items = new object[] { "Инженерные Единицы", "% от шкалы", "2-байтный щеснадцатиричный" };
-            this.cbDataFormat.Items.AddRange(items);
+            this.cbDataFormat.Items.AddRange(new object[] { "Инженерные Единицы", "% от шкалы", "2-байтный щеснадцатиричный" });
             this.cbDataFormat.Location = new Point(0x7a, 0x61);
             this.cbDataFormat.Name = "cbDataFormat";
             this.cbDataFormat.Size = new Size(0x63, 0x15);
@@ -233,15 +231,13 @@ namespace WindowsFormsApplication1
             this.cbAddress.Size = new Size(0x63, 0x15);
             this.cbAddress.TabIndex = 7;
             this.cbCheckSum.FormattingEnabled = true;
-            items = new object[] { "Выключена", "Включена" };
-            this.cbCheckSum.Items.AddRange(items);
+            this.cbCheckSum.Items.AddRange(new object[] { "Выключена", "Включена" });
             this.cbCheckSum.Location = new Point(0x7a, 70);
             this.cbCheckSum.Name = "cbCheckSum";
             this.cbCheckSum.Size = new Size(0x63, 0x15);
             this.cbCheckSum.TabIndex = 6;
             this.cbSpeed.FormattingEnabled = true;
-            items = new object[] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
-            this.cbSpeed.Items.AddRange(items);
+            this.cbSpeed.Items.AddRange(new object[] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" });
             this.cbSpeed.Location = new Point(0x7a, 0x2b);
             this.cbSpeed.Name = "cbSpeed";
             this.cbSpeed.Size = new Size(0x63, 0x15);
@@ -358,8 +354,7 @@ namespace WindowsFormsApplication1
             this.dgvCurrentData.AllowUserToResizeColumns = false;
             this.dgvCurrentData.AllowUserToResizeRows = false;
             this.dgvCurrentData.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            DataGridViewColumn[] columns = new DataGridViewColumn[] { this.cNumIn1, this.cCountIn1 };
-            this.dgvCurrentData.Columns.AddRange(columns);
+            this.dgvCurrentData.Columns.AddRange(new DataGridViewColumn[] { this.cNumIn1, this.cCountIn1 });
             this.dgvCurrentData.Location = new Point(0xfc, 12);
             this.dgvCurrentData.Name = "dgvCurrentData";
             this.dgvCurrentData.RowHeadersVisible = false;
